@@ -1,0 +1,11 @@
+namespace GallaRel
+{
+  /// <summary>
+  /// Numeric values cross the COM boundary as they stand and must stay matched to the type library.
+  /// </summary>
+  public enum NAPassFailScope
+  {
+    naChannelScope = 0,
+    naGlobalScope = 1,
+  }
+}
