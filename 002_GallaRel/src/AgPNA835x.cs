@@ -219,6 +219,8 @@ namespace GallaRel {
         void DeleteShortcut([In] int Number);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(54)]
         void SetFailOnOverRange([In] bool Mode);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(55)] [return: MarshalAs(UnmanagedType.Interface)]
+        HWExternalTestSetIO GetExternalTestSetIO();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(56)] [return: MarshalAs(UnmanagedType.Interface)]
         IHWAuxIO GetAuxIO();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(57)] [return: MarshalAs(UnmanagedType.Interface)]
