@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using TestSetController;
 using Xunit;
 
 namespace TestSetController.Tests

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using TestSetController;
 using Xunit;
 
 namespace TestSetController.Tests
