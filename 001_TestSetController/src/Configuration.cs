@@ -104,13 +104,14 @@ namespace TestSetController
 
         /// <summary>
         /// Adds the other configuration's item objects rather than copies, so both share them
-        /// afterwards.
+        /// afterwards. ChannelList is rebuilt for the new count before the selection is set.
         /// </summary>
         public void CopyFrom(Configuration other)
         {
             HostName = other.HostName;
             TestSetXmlFilePath = other.TestSetXmlFilePath;
             ChannelNumber = other.ChannelNumber;
+            ResetChannelList();
             SelectedChannel = other.SelectedChannel;
 
             ChanConfigList.Clear();

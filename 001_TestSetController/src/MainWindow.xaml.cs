@@ -14,8 +14,8 @@ namespace TestSetController
     public partial class MainWindow : Window
     {
         /// <summary>
-        /// Created only by Browse or Load. Set Channel reaches SwitchToPath only after its file
-        /// checks pass.
+        /// Created only by Browse or Load, and null while the last test-set file given failed to
+        /// load. Set Channel reaches SwitchToPath only after its file and parser checks pass.
         /// </summary>
         private TestSetParser         _testSetParser = null;
 
@@ -171,7 +171,16 @@ namespace TestSetController
             if(result == true)
             {
                 _configuration.TestSetXmlFilePath = fileDialog.FileName;
-                _testSetParser = new TestSetParser(_configuration.TestSetXmlFilePath);
+                // Dropped first, so a file that fails to load leaves no parser of an earlier file.
+                _testSetParser = null;
+                try
+                {
+                    _testSetParser = new TestSetParser(_configuration.TestSetXmlFilePath);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Cannot load the specified test set file", "Error loading test set file", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                }
             }
         }
 
@@ -237,9 +246,10 @@ namespace TestSetController
                     }
 
                     // The configuration is copied before the parser is built. A test-set file that
-                    // fails to load still leaves the new values in place, and the catch then
-                    // reports a load error.
+                    // fails to load still leaves the new values in place with no parser, and the
+                    // catch then reports a load error.
                     _configuration.CopyFrom(config);
+                    _testSetParser = null;
                     _testSetParser = new TestSetParser(_configuration.TestSetXmlFilePath);
                     UpdateChanConfigurationView();
                 }
@@ -275,6 +285,11 @@ namespace TestSetController
                 MessageBox.Show("The specified test set file doesn't exist.", "Test Set file doesn't exist", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 return;
             }
+            if(_testSetParser == null)
+            {
+                MessageBox.Show("The specified test set file couldn't be loaded.", "Test Set file hasn't been loaded", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                return;
+            }
 
             // Gathers the panel edits first so the lookup below sees the ports currently shown.
             UpdateChanConfigList();
@@ -287,10 +302,9 @@ namespace TestSetController
             //Configure calpod
             try
             {
-                // First throws when no CalPod row has the port, e.g. port 21 against rows 1-20.
-                // The catch below reports that as a CalPod error, after switching has already
-                // happened.
-                CalPodConfig configCalpod = _configuration.CalPodConfigList.First(s => s.Port == config.Port1);
+                // FirstOrDefault gives null when no CalPod row has the port, e.g. port 21 against
+                // rows 1-20, and that port is skipped.
+                CalPodConfig configCalpod = _configuration.CalPodConfigList.FirstOrDefault(s => s.Port == config.Port1);
                 if (configCalpod != null)
                 {
                     if (!string.IsNullOrEmpty(configCalpod.SerialNumber))
@@ -298,7 +312,7 @@ namespace TestSetController
                         AssignCalPods(configCalpod.Port, configCalpod.SerialNumber);
                     }
                 }
-                configCalpod = _configuration.CalPodConfigList.First(s => s.Port == config.Port2);
+                configCalpod = _configuration.CalPodConfigList.FirstOrDefault(s => s.Port == config.Port2);
                 if (configCalpod != null)
                 {
                     if (!string.IsNullOrEmpty(configCalpod.SerialNumber))

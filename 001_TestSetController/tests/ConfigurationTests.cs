@@ -54,6 +54,12 @@ namespace TestSetController.Tests
             Assert.Equal(config.ChanConfigList, loaded.ChanConfigList);
             Assert.Equal(config.CalPodConfigList.Select(p => (p.Port, p.SerialNumber)),
                 loaded.CalPodConfigList.Select(p => (p.Port, p.SerialNumber)));
+
+            Configuration shown = new Configuration();
+            shown.ResetChannelList();
+            shown.CopyFrom(loaded);
+            Assert.Equal(new[] { 1, 2, 3 }, shown.ChannelList);
+            Assert.Equal(2, shown.SelectedChannel);
         }
 
         [Fact]
