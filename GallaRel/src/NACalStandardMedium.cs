@@ -1,0 +1,8 @@
+namespace GallaRel
+{
+    public enum NACalStandardMedium
+    {
+        naCoax = 0,
+        naWaveGuide = 1,
+    }
+}

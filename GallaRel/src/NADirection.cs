@@ -1,0 +1,8 @@
+namespace GallaRel
+{
+    public enum NADirection
+    {
+        naForward = 0,
+        naReverse = 1,
+    }
+}
