@@ -10,7 +10,7 @@ namespace GallaRel
     /// dispatch ids. Every member is redeclared with "new" so this interface carries the full
     /// inherited set under its own Guid.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1040), Guid("8A74F1D8-884E-4E5A-92B4-101AC024895C")]
+    [ComImport, TypeLibType(4160), Guid("8A74F1D8-884E-4E5A-92B4-101AC024895C")]
     public interface IApplication10 : IApplication9
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace GallaRel {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("60055CBB-5FAC-4BE6-AE2C-E80333E6C262")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(4160)]
     public interface IApplication13 : IApplication12 {
         
         /// <summary>

@@ -9,7 +9,7 @@ namespace GallaRel {
     /// here must match the type library exactly and must not be renumbered or reused.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(4160)]
     [Guid("0CAE5891-9741-4606-8CEE-01C2905AE75C")]
     public interface IApplication15 : IApplication14 {
         

@@ -6,7 +6,7 @@ namespace GallaRel {
     /// late.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("0692DF2E-A511-4E08-B285-7E796F331D16")]
     public interface IApplication19 : IApplication18 {
         /// <summary>

@@ -9,7 +9,7 @@ namespace GallaRel
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("20A0B1E4-3D10-42E1-993D-FCA641366992")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IApplication3 : GallaRel.IApplication2
     {
         

@@ -9,7 +9,7 @@ namespace GallaRel
     /// match the type library, since early-bound calls go through vtable slots in declaration order
     /// and late-bound calls go through the DispIds.
     /// </summary>
-    [ComImport, Guid("9757B11A-6092-439D-B4F3-310A2993E291"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("9757B11A-6092-439D-B4F3-310A2993E291"), TypeLibType(4160)]
     public interface IApplication4 : GallaRel.IApplication3
     {
         /// <summary>

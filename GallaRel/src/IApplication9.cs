@@ -8,7 +8,7 @@ namespace GallaRel {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BF89B5B0-4ADE-4C8C-A3D1-F06F7CEC751E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IApplication9 : GallaRel.IApplication8 {
         
         /// <summary>

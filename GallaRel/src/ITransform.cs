@@ -13,7 +13,7 @@ namespace GallaRel
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("A52373A0-F945-11D3-988B-0060B0C33310")]
     [System.Reflection.DefaultMemberAttribute("Start")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [ComImport()]
     public interface ITransform
     {
@@ -160,7 +160,7 @@ namespace GallaRel
         /// distinct.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [System.Runtime.InteropServices.DispIdAttribute(999)]
         void Init([System.Runtime.InteropServices.InAttribute()] int lMeasNum);
     }

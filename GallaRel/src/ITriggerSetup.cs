@@ -11,7 +11,7 @@ namespace GallaRel
     /// property.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("A33D385B-A79C-4CD9-A2E4-64697BB7B82A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [ComImport()]
     public interface ITriggerSetup
     {
