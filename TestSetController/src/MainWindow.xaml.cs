@@ -98,10 +98,10 @@ namespace TestSetController
         }
         private void AssignCalPods(int port, string serialNumber)
         {
-            int port2 = MapTestSetPort(port);
+            int pnaPort = MapTestSetPort(port);
             // The CalPod command is wrapped in a CONT:CALP:COMM string. For port 7 and serial S it
             // sends CALP:ENAB 4, S.
-            string command = string.Format("CONT:CALP:COMM 'CALP:ENAB {0}, {1}' ", port2, serialNumber) ;
+            string command = string.Format("CONT:CALP:COMM 'CALP:ENAB {0}, {1}' ", pnaPort, serialNumber) ;
             _pnaApp.ScpiStringParser.Parse(command);
         }
 
@@ -155,11 +155,11 @@ namespace TestSetController
         /// </summary>
         private void UpdateChanConfigurationView()
         {
-            myWrapPanel.Children.Clear();
+            chanConfigPanel.Children.Clear();
             foreach (var c in _configuration.ChanConfigList)
             {
                 ChanConfigUserControl userControl = new ChanConfigUserControl(c);
-                myWrapPanel.Children.Add(userControl);
+                chanConfigPanel.Children.Add(userControl);
             }
         }
 
@@ -167,8 +167,7 @@ namespace TestSetController
         {
             Microsoft.Win32.OpenFileDialog fileDialog = new Microsoft.Win32.OpenFileDialog();
             fileDialog.Filter = "Test set files (*.tsx)|*.tsx|All Files (*.*)|*.*";
-            Nullable<bool> result = fileDialog.ShowDialog();
-            if(result == true)
+            if (fileDialog.ShowDialog() == true)
             {
                 _configuration.TestSetXmlFilePath = fileDialog.FileName;
                 // Dropped first, so a file that fails to load leaves no parser of an earlier file.
@@ -200,10 +199,10 @@ namespace TestSetController
         /// </summary>
         public void UpdateChanConfigList()
         {
-            System.Diagnostics.Debug.Assert(_configuration.ChannelNumber == myWrapPanel.Children.Count);
-            if (_configuration.ChannelNumber != myWrapPanel.Children.Count) return;
+            System.Diagnostics.Debug.Assert(_configuration.ChannelNumber == chanConfigPanel.Children.Count);
+            if (_configuration.ChannelNumber != chanConfigPanel.Children.Count) return;
             _configuration.ChanConfigList.Clear();
-            foreach(var child in myWrapPanel.Children)
+            foreach(var child in chanConfigPanel.Children)
             {
                 ChanConfigUserControl userControl = child as ChanConfigUserControl;
                 _configuration.ChanConfigList.Add(userControl.ChanConfiguration);
