@@ -30,10 +30,9 @@ namespace TestSetController
 
         public XElement ToXElement()
         {
-            XElement elem = new XElement("CalPodConfig",
+            return new XElement("CalPodConfig",
                 new XAttribute("Port", Port),
                 new XAttribute("SerialNumber", SerialNumber));
-            return elem;
         }
 
         public void FromXElement(XElement el)

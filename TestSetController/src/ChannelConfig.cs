@@ -63,11 +63,10 @@ namespace TestSetController
 
         public XElement ToXElement()
         {
-            XElement elem = new XElement("ChannelConfig",
+            return new XElement("ChannelConfig",
                 new XAttribute("ChannelNumber", ChannelNumber),
                 new XAttribute("Port1", Port1),
                 new XAttribute("Port2", Port2));
-            return elem;
         }
 
         public void FromXElement(XElement el)

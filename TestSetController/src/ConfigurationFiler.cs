@@ -28,9 +28,8 @@ namespace TestSetController
             {
                 doc = XDocument.Load(reader);
             }
-            XElement el = doc.Root;
             // A root with another name leaves the defaults in place rather than failing.
-            config.FromXElement(el);
+            config.FromXElement(doc.Root);
             return config;
         }
     }
